@@ -5,6 +5,7 @@ namespace WCFServiceForKendoUI
     using System.Runtime.Serialization;
 
     [DataContract()]
+    [KnownType(typeof(MyUIDTO.PersonDto))]
     public class MyDataSourceResult
     {
         [DataMember()]
