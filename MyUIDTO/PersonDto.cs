@@ -9,7 +9,7 @@ namespace MyUIDTO
     public class PersonDto
     {
         public string FirstName { set; get; }
-       public string LastName { set; get; }
+        public string LastName { set; get; }
         public string Title { set; get; }
     }
 }
