@@ -242,8 +242,7 @@ namespace WCFServiceForKendoUI {
                 if (stateManager != null) {
                     int fieldIndex = 0 + OpenAccessEnhancedInheritedFieldCount;
                     if ((stateManager.IsLoaded(owner, fieldIndex) == false)) {
-                        string tmpField = stateManager.GetStringField(owner, fieldIndex, owner._additionalContactInfo);
-                        return tmpField;
+                        return stateManager.GetStringField(owner, fieldIndex, owner._additionalContactInfo);
                     }
                 }
             }
@@ -284,8 +283,7 @@ namespace WCFServiceForKendoUI {
                 if (stateManager != null) {
                     int fieldIndex = 2 + OpenAccessEnhancedInheritedFieldCount;
                     if ((stateManager.IsLoaded(owner, fieldIndex) == false)) {
-                        string tmpField = stateManager.GetStringField(owner, fieldIndex, owner._demographics);
-                        return tmpField;
+                        return stateManager.GetStringField(owner, fieldIndex, owner._demographics);
                     }
                 }
             }
@@ -311,8 +309,7 @@ namespace WCFServiceForKendoUI {
                 if (stateManager != null) {
                     int fieldIndex = 3 + OpenAccessEnhancedInheritedFieldCount;
                     if ((stateManager.IsLoaded(owner, fieldIndex) == false)) {
-                        System.Int32 tmpField = stateManager.GetField<System.Int32>(owner, fieldIndex, owner._emailPromotion);
-                        return tmpField;
+                        return stateManager.GetField<System.Int32>(owner, fieldIndex, owner._emailPromotion);
                     }
                 }
             }
@@ -338,8 +335,7 @@ namespace WCFServiceForKendoUI {
                 if (stateManager != null) {
                     int fieldIndex = 4 + OpenAccessEnhancedInheritedFieldCount;
                     if ((stateManager.IsLoaded(owner, fieldIndex) == false)) {
-                        string tmpField = stateManager.GetStringField(owner, fieldIndex, owner._firstName);
-                        return tmpField;
+                        return stateManager.GetStringField(owner, fieldIndex, owner._firstName);
                     }
                 }
             }
@@ -365,8 +361,7 @@ namespace WCFServiceForKendoUI {
                 if (stateManager != null) {
                     int fieldIndex = 5 + OpenAccessEnhancedInheritedFieldCount;
                     if ((stateManager.IsLoaded(owner, fieldIndex) == false)) {
-                        string tmpField = stateManager.GetStringField(owner, fieldIndex, owner._lastName);
-                        return tmpField;
+                        return stateManager.GetStringField(owner, fieldIndex, owner._lastName);
                     }
                 }
             }
@@ -392,8 +387,7 @@ namespace WCFServiceForKendoUI {
                 if (stateManager != null) {
                     int fieldIndex = 6 + OpenAccessEnhancedInheritedFieldCount;
                     if ((stateManager.IsLoaded(owner, fieldIndex) == false)) {
-                        string tmpField = stateManager.GetStringField(owner, fieldIndex, owner._middleName);
-                        return tmpField;
+                        return stateManager.GetStringField(owner, fieldIndex, owner._middleName);
                     }
                 }
             }
@@ -419,8 +413,7 @@ namespace WCFServiceForKendoUI {
                 if (stateManager != null) {
                     int fieldIndex = 7 + OpenAccessEnhancedInheritedFieldCount;
                     if ((stateManager.IsLoaded(owner, fieldIndex) == false)) {
-                        System.DateTime tmpField = stateManager.GetField<System.DateTime>(owner, fieldIndex, owner._modifiedDate);
-                        return tmpField;
+                        return stateManager.GetField<System.DateTime>(owner, fieldIndex, owner._modifiedDate);
                     }
                 }
             }
@@ -446,8 +439,7 @@ namespace WCFServiceForKendoUI {
                 if (stateManager != null) {
                     int fieldIndex = 8 + OpenAccessEnhancedInheritedFieldCount;
                     if ((stateManager.IsLoaded(owner, fieldIndex) == false)) {
-                        System.Boolean tmpField = stateManager.GetField<System.Boolean>(owner, fieldIndex, owner._nameStyle);
-                        return tmpField;
+                        return stateManager.GetField<System.Boolean>(owner, fieldIndex, owner._nameStyle);
                     }
                 }
             }
@@ -473,8 +465,7 @@ namespace WCFServiceForKendoUI {
                 if (stateManager != null) {
                     int fieldIndex = 9 + OpenAccessEnhancedInheritedFieldCount;
                     if ((stateManager.IsLoaded(owner, fieldIndex) == false)) {
-                        string tmpField = stateManager.GetStringField(owner, fieldIndex, owner._personType);
-                        return tmpField;
+                        return stateManager.GetStringField(owner, fieldIndex, owner._personType);
                     }
                 }
             }
@@ -500,8 +491,7 @@ namespace WCFServiceForKendoUI {
                 if (stateManager != null) {
                     int fieldIndex = 10 + OpenAccessEnhancedInheritedFieldCount;
                     if ((stateManager.IsLoaded(owner, fieldIndex) == false)) {
-                        System.Guid tmpField = stateManager.GetField<System.Guid>(owner, fieldIndex, owner._rowguid);
-                        return tmpField;
+                        return stateManager.GetField<System.Guid>(owner, fieldIndex, owner._rowguid);
                     }
                 }
             }
@@ -527,8 +517,7 @@ namespace WCFServiceForKendoUI {
                 if (stateManager != null) {
                     int fieldIndex = 11 + OpenAccessEnhancedInheritedFieldCount;
                     if ((stateManager.IsLoaded(owner, fieldIndex) == false)) {
-                        string tmpField = stateManager.GetStringField(owner, fieldIndex, owner._suffix);
-                        return tmpField;
+                        return stateManager.GetStringField(owner, fieldIndex, owner._suffix);
                     }
                 }
             }
@@ -554,8 +543,7 @@ namespace WCFServiceForKendoUI {
                 if (stateManager != null) {
                     int fieldIndex = 12 + OpenAccessEnhancedInheritedFieldCount;
                     if ((stateManager.IsLoaded(owner, fieldIndex) == false)) {
-                        string tmpField = stateManager.GetStringField(owner, fieldIndex, owner._title);
-                        return tmpField;
+                        return stateManager.GetStringField(owner, fieldIndex, owner._title);
                     }
                 }
             }
@@ -718,9 +706,8 @@ namespace WCFServiceForKendoUI {
         [EditorBrowsable(EditorBrowsableState.Never)]
         static Person() {
             OpenAccessEnhancedSlotCount = 13;
-            int totalManagedFieldCount = 13;
             Type idWrapperType = typeof(Telerik.OpenAccess.RT.OID.IntIdentity);
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] registryFieldInfo = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[totalManagedFieldCount];
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] registryFieldInfo = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
             registryFieldInfo[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Person).GetField("_additionalContactInfo", System.Reflection.BindingFlags.Instance| System.Reflection.BindingFlags.NonPublic), false, true, false, "AdditionalContactInfo");
             registryFieldInfo[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Person).GetField("_businessEntityID", System.Reflection.BindingFlags.Instance| System.Reflection.BindingFlags.NonPublic), true, false, false, "BusinessEntityID");
             registryFieldInfo[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Person).GetField("_demographics", System.Reflection.BindingFlags.Instance| System.Reflection.BindingFlags.NonPublic), false, true, false, "Demographics");
@@ -736,14 +723,12 @@ namespace WCFServiceForKendoUI {
             registryFieldInfo[12] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Person).GetField("_title", System.Reflection.BindingFlags.Instance| System.Reflection.BindingFlags.NonPublic), false, true, false, "Title");
             Type enhancedBaseType = null;
             Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Person), idWrapperType, registryFieldInfo, enhancedBaseType, new Telerik.OpenAccess.RT.PersistentClassesRegistry.CreateInstance(OpenAccessEnhancedCreateInstance));
-            Type[] typeArr = new Type[1];
-            typeArr[0] = typeof(Person);
-            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterAssembly(typeArr);
+            Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterAssembly(new Type[] { typeof(Person) });
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public static int OpenAccessEnhancedGetManagedFieldCount() {
-            return 13 + OpenAccessEnhancedInheritedFieldCount;
+            return OpenAccessEnhancedSlotCount + OpenAccessEnhancedInheritedFieldCount;
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -753,8 +738,7 @@ namespace WCFServiceForKendoUI {
         
         [EditorBrowsable(EditorBrowsableState.Never)]
         public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(Telerik.OpenAccess.IObjectId id) {
-            Telerik.OpenAccess.RT.OID.IntIdentity concreteIdentity = ((Telerik.OpenAccess.RT.OID.IntIdentity)(id));
-            this._businessEntityID = concreteIdentity.getKey();
+            this._businessEntityID = ((Telerik.OpenAccess.RT.OID.IntIdentity)id).getKey();
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
